@@ -1,0 +1,48 @@
+/// <summary>
+/// Plain data holder for one card; all fields are public and mutable, and the two textures and
+/// heroes_card_number stay unset until their setters are called, since the constructor does not
+/// take them.
+/// </summary>
+public class Card
+{
+    public string name;
+    public int color; 
+    public int card_type; 
+    public int mana; 
+    public int health; 
+    public int attack;
+    public int armor; 
+    public int power; 
+    public double prise; 
+    public UnityEngine.Texture Acatar_Card; 
+    public UnityEngine.Texture buttn_im_Card; 
+    public string rusname;
+    public int heroes_card_number;
+
+    public Card(string name,int color,int card_type,int mana,int health, int attack, int armor, int power,double pr,string rn)
+    {
+        this.name = name;
+        this.color = color; 
+        this.card_type = card_type;
+        this.mana = mana; 
+        this.health = health; 
+        this.attack = attack;
+        this.armor = armor; 
+        this.power = power; 
+        // The parameter pr is stored in the field prise.
+        this.prise = pr; 
+        this.rusname = rn;
+    }
+    public void SetTexture(UnityEngine.Texture t)
+    {
+        this.Acatar_Card = t;
+    }
+    public void SetBttnTexture(UnityEngine.Texture y)
+    {
+        this.buttn_im_Card = y;
+    }
+    public void SettHeroesCardNumber(int num)
+    {
+        this.heroes_card_number = num;
+    }
+}
