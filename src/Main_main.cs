@@ -982,6 +982,10 @@ public class Main_main : MonoBehaviour {
       cardt[289] = Storm_Spirit_ball_lightning;
       cardt[290] = Tinker_march_of_the_machines;
       cardt[291] = Winter_Wyvern_curse;
+      // Hero k of the 48 (slots 0–47, with Lion at 74 in place of 40) owns signature card 244+k.
+      for(int i = 0; i<48;i++){
+         cardt[i == 40 ? 74 : i].SettHeroesCardNumber(244 + i);
+      }
       
    }
    /// <summary>

@@ -19,6 +19,40 @@ public class Game
         return host;
     }
 
+    // Picks two cards in slots 0 and 1: types, rates, frames both and presses Next.
+    private static void Pick(Host host, string first, string second)
+    {
+        foreach (string line in new[] { "type 0 " + first, "type 1 " + second, "click SetPng", "click SetPng2",
+                                        "click Attach_Card", "click Attach_Card2", "click Next_stage" })
+            host.Frame(line);
+    }
+
+    // Rates a card in slot 0 and returns its rating text.
+    private static string Rate(Host host, string card)
+    {
+        host.Frame("type 0 " + card);
+        host.Frame("click SetPng");
+        return host.game.MyTestLabel[0].text;
+    }
+
+    [Fact]
+    public void HeroPickAddsItsOwnCardThreeTimes()
+    {
+        Host host = Open("Draft");
+        Pick(host, "axe", "lion");
+        string[] deck = host.game.card_in_deck.Take(host.game.number_in_deck).Select(c => c.name).ToArray();
+        Assert.Equal(new[] { "berserk_call", "berserk_call", "berserk_call", "mana drain", "mana drain", "mana drain" }, deck);
+    }
+
+    [Fact]
+    public void HeroCardCountsInRating()
+    {
+        Host host = Open("Draft");
+        Pick(host, "meepo", "axe");
+        // meepar (type 2, 6 mana) in the deck takes the +5 from troll soothsayer (86).
+        Assert.Equal("86point", Rate(host, "troll soothsayer"));
+    }
+
     [Fact]
     public void SearchSuggestsByPartOfEnglishOrRussianName()
     {
