@@ -639,9 +639,9 @@ public class Main_main : MonoBehaviour {
       // The table holds 292 entries. Indices 0–243 are the searchable cards. Indices 244–291 are
       // reached only through heroes_card_number when a hero is picked.
       cardt = new Card [292];
-      // The deck buffer holds 70 cards. A draft is 60 picks, and a hero pick adds three cards, so
-      // number_in_deck can grow faster than pick_cnt.
-      card_in_deck = new Card[70];
+      // The deck buffer holds 180 cards: a draft is 60 picks, and a hero pick adds three cards, so
+      // number_in_deck can grow to 60 × 3.
+      card_in_deck = new Card[180];
       
       for (int i = 0; i < card_in_deck.Length; i++) {
          card_in_deck[i] = null;

@@ -148,7 +148,8 @@ public class Game
         Host host = Open("Keeper");
         Main_main g = host.game;
         for (int round = 1; round <= 30; round++) {
-            Pick(host, "stonehall pike", "golden ticket");
+            // A hero in every round: its three cards a pick need room for 60 × 3 in the deck.
+            Pick(host, "axe", "golden ticket");
             Assert.Equal(round == 30 ? 0 : 12 - 2 * (round % 6), g.Avatar.Count(a => a.activeSelf));
         }
         Assert.Equal("60/60", g.number_card_in_deck.text);
