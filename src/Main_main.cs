@@ -1201,17 +1201,17 @@ public class Main_main : MonoBehaviour {
       // or below.
       this.MyTestLabel[index].text = valuepoint[index].ToString() + "point"; 
       if(valuepoint[index]>85){
-          this.MyTestLabel[index].color = new Color(0,255,0);
+          this.MyTestLabel[index].color = new Color32(0,255,0,255);
       }else{
          if(valuepoint[index]<=85 && valuepoint[index]>60){
-            this.MyTestLabel[index].color = new Color(0,50,255);
+            this.MyTestLabel[index].color = new Color32(0,50,255,255);
          }else{
-           this.MyTestLabel[index].color = new Color(99,0,0);
+           this.MyTestLabel[index].color = new Color32(99,0,0,255);
          }
       }
       if(new_bool){
          this.MoneyLabel[index].text = prisepoint[index].ToString() + "$"; 
-         this.MoneyLabel[index].color = new Color(255,255,0);
+         this.MoneyLabel[index].color = new Color32(255,255,0,255);
       }
       // The rating view replaces the suggestion popup. The input text is cleared, so Update will
       // see an empty field next frame and reset its search state.
@@ -1329,30 +1329,30 @@ public class Main_main : MonoBehaviour {
             this.card_attach[i] = false;
          }
          this.All_value.text = this.total_point.ToString() + "point"; 
-         this.All_value.color = new Color(15,9,28);
+         this.All_value.color = new Color32(15,9,28,255);
          if(new_bool){
             this.All_money.text = this.total_money.ToString() + "$";
-            this.All_money.color = new Color(255,255,0);
+            this.All_money.color = new Color32(255,255,0,255);
          }
          number_of_card_attach = 0;
          // The counter shows picks, not deck size. 60 is the number of picks in a full draft.
          this.number_card_in_deck.text=this.pick_cnt.ToString()+"/60";
-            this.number_card_in_deck.color = new Color(15,9,28);
+            this.number_card_in_deck.color = new Color32(15,9,28,255);
          for(int i = 0; i<10;i++){
             
             this.Mana_Field[i].text = manapoint_cnt[i].ToString();
-            this.Mana_Field[i].color = new Color(15,9,28);
+            this.Mana_Field[i].color = new Color32(15,9,28,255);
          }
          for(int i = 0; i<4;i++){
             if(i==0){
-               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color(0,0,200);
+               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color32(0,0,200,255);
             }
             if(i==1){
-               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color(0,200,0);}
+               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color32(0,200,0,255);}
             if(i==2){
-               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color(99,0,0);}
+               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color32(99,0,0,255);}
             if(i==3){
-               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color(15,9,28);}
+               this.Color_Field[i].text = colorpoint_cnt[i].ToString(); this.Color_Field[i].color = new Color32(15,9,28,255);}
          }
          for(int i = 0; i<7;i++){
             if(i==0){
@@ -1376,7 +1376,7 @@ public class Main_main : MonoBehaviour {
             if(i==6){
                Element_obj[i].text = card_type_cnt[i].ToString();
             }
-            Element_obj[i].color = new Color(15,9,28);
+            Element_obj[i].color = new Color32(15,9,28,255);
          }
          // Round progression. Each round hides the two highest remaining slots, so the board goes
          // 12, 10, 8, 6, 4, 2. circle_cnt counts rounds 0..5 within one cycle.
@@ -1505,11 +1505,11 @@ public class Main_main : MonoBehaviour {
                      InputFieldobj[1].gameObject.SetActive(false);
                      InputFieldobj[0].gameObject.SetActive(false);
                      this.Total_end.text = total_point.ToString() + "Point";
-                     this.Total_end.color = new Color(15,9,28);
+                     this.Total_end.color = new Color32(15,9,28,255);
                      this.Total_cnt_Wiew.gameObject.SetActive(true);
                      if(new_bool){
                         this.Total_end_Money.text = this.total_money.ToString()+"$";
-                        this.Total_end_Money.color = new Color(255,255,0);
+                        this.Total_end_Money.color = new Color32(255,255,0,255);
                         this.Total_end_Money.gameObject.SetActive(true);
                      }
                      this.Back_to_menu.gameObject.SetActive(true);

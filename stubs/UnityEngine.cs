@@ -61,6 +61,25 @@ namespace UnityEngine
         }
     }
 
+    // A colour with 0-255 components; assigning it to a Color scales each one to 0-1.
+    public struct Color32
+    {
+        public byte r, g, b, a;
+
+        public Color32(byte r, byte g, byte b, byte a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+
+        public static implicit operator Color(Color32 c)
+        {
+            return new Color(c.r / 255f, c.g / 255f, c.b / 255f) { a = c.a / 255f };
+        }
+    }
+
     public enum KeyCode
     {
         None,

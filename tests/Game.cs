@@ -98,7 +98,7 @@ public class Game
         Assert.True(g.pointviewone[0].activeSelf);
         Assert.False(g.PodskazkaView[0].activeSelf);
         Assert.Equal(new[] { "97point", "85point", "61point", "60point" }, g.MyTestLabel.Take(4).Select(t => t.text));
-        Assert.Equal(new[] { new Color(0, 255, 0), new Color(0, 50, 255), new Color(0, 50, 255), new Color(99, 0, 0) },
+        Assert.Equal(new Color[] { new Color32(0, 255, 0, 255), new Color32(0, 50, 255, 255), new Color32(0, 50, 255, 255), new Color32(99, 0, 0, 255) },
                      g.MyTestLabel.Take(4).Select(t => t.color));
     }
 
