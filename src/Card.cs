@@ -13,13 +13,13 @@ public class Card
     public int attack;
     public int armor; 
     public int power; 
-    public double prise; 
-    public UnityEngine.Texture Acatar_Card; 
-    public UnityEngine.Texture buttn_im_Card; 
+    public double price; 
+    public UnityEngine.Texture Avatar_Card; 
+    public UnityEngine.Texture Button_Image_Card; 
     public string rusname;
     public int heroes_card_number;
 
-    public Card(string name,int color,int card_type,int mana,int health, int attack, int armor, int power,double pr,string rn)
+    public Card(string name,int color,int card_type,int mana,int health, int attack, int armor, int power,double price,string rusname)
     {
         this.name = name;
         this.color = color; 
@@ -29,19 +29,18 @@ public class Card
         this.attack = attack;
         this.armor = armor; 
         this.power = power; 
-        // The parameter pr is stored in the field prise.
-        this.prise = pr; 
-        this.rusname = rn;
+        this.price = price; 
+        this.rusname = rusname;
     }
-    public void SetTexture(UnityEngine.Texture t)
+    public void SetTexture(UnityEngine.Texture texture)
     {
-        this.Acatar_Card = t;
+        this.Avatar_Card = texture;
     }
-    public void SetBttnTexture(UnityEngine.Texture y)
+    public void SetBttnTexture(UnityEngine.Texture texture)
     {
-        this.buttn_im_Card = y;
+        this.Button_Image_Card = texture;
     }
-    public void SettHeroesCardNumber(int num)
+    public void SetHeroesCardNumber(int num)
     {
         this.heroes_card_number = num;
     }

@@ -984,7 +984,7 @@ public class Main_main : MonoBehaviour {
       cardt[291] = Winter_Wyvern_curse;
       // Hero k of the 48 (slots 0–47, with Lion at 74 in place of 40) owns signature card 244+k.
       for(int i = 0; i<48;i++){
-         cardt[i == 40 ? 74 : i].SettHeroesCardNumber(244 + i);
+         cardt[i == 40 ? 74 : i].SetHeroesCardNumber(244 + i);
       }
       
    }
@@ -1028,8 +1028,8 @@ public class Main_main : MonoBehaviour {
                         colorpoint[i] = cardt[j].color;
                         card_type[i] = cardt[j].card_type;
                         PodskazkaView[i].gameObject.SetActive(true);
-                        avatarImgbtn[i].texture = cardt[j].buttn_im_Card;
-                        Hold_Avatar[i] = cardt[j].Acatar_Card;
+                        avatarImgbtn[i].texture = cardt[j].Button_Image_Card;
+                        Hold_Avatar[i] = cardt[j].Avatar_Card;
                         // A new hit hides the old rating view, so a stale score is not shown next
                         // to a different card.
                         pointviewone[i].gameObject.SetActive(false);
@@ -1037,7 +1037,7 @@ public class Main_main : MonoBehaviour {
                         if(new_bool){
                            // When prices are off, prisepoint keeps whatever it held before.
                            // Next_stage sets it back to 0 after every round.
-                           prisepoint[i] = cardt[j].prise;
+                           prisepoint[i] = cardt[j].price;
                         }
                   }
                }
