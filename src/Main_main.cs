@@ -1020,7 +1020,7 @@ public class Main_main : MonoBehaviour {
                         // stringin is updated only on a hit. If a text length finds nothing, the
                         // search runs again every frame until the length changes.
                         stringin[i] = stringlen[i];
-                        // This loads the base rating into valuepoint. SetJpeg then adjusts this
+                        // This loads the base rating into valuepoint. RateCard then adjusts this
                         // value in place, so the adjustments start from the card's own power only
                         // after a fresh search.
                         valuepoint[i] = cardt[j].power;
@@ -1054,24 +1054,24 @@ public class Main_main : MonoBehaviour {
    /// Each button has a parameterless handler, so the slot number is stored in a field before the
    /// shared routine runs.
    /// </summary>
-   public  void  SetPng(){ this.index = 0;SetJpeg(); }
-   public void SetPng2(){ this.index = 1;SetJpeg(); }
-   public void SetPng3(){ this.index = 2;SetJpeg(); }
-   public void SetPng4(){ this.index = 3;SetJpeg(); }
-   public void SetPng5(){ this.index = 4;SetJpeg(); }
-   public void SetPng6(){ this.index = 5;SetJpeg(); }
-   public void SetPng7(){ this.index = 6;SetJpeg(); }
-   public void SetPng8(){ this.index = 7;SetJpeg(); }
-   public void SetPng9(){ this.index = 8;SetJpeg(); }
-   public void SetPng10(){ this.index = 9;SetJpeg(); }
-   public void SetPng11(){ this.index = 10;SetJpeg(); }
-   public void SetPng12(){ this.index = 11;SetJpeg(); }
+   public  void  SetPng(){ this.index = 0;RateCard(); }
+   public void SetPng2(){ this.index = 1;RateCard(); }
+   public void SetPng3(){ this.index = 2;RateCard(); }
+   public void SetPng4(){ this.index = 3;RateCard(); }
+   public void SetPng5(){ this.index = 4;RateCard(); }
+   public void SetPng6(){ this.index = 5;RateCard(); }
+   public void SetPng7(){ this.index = 6;RateCard(); }
+   public void SetPng8(){ this.index = 7;RateCard(); }
+   public void SetPng9(){ this.index = 8;RateCard(); }
+   public void SetPng10(){ this.index = 9;RateCard(); }
+   public void SetPng11(){ this.index = 10;RateCard(); }
+   public void SetPng12(){ this.index = 11;RateCard(); }
    
    /// <summary>
    /// Shows the chosen card's picture and rates it against the deck built so far. The rating is
    /// adjusted in place in valuepoint[index].
    /// </summary>
-   public void SetJpeg(){ 
+   public void RateCard(){ 
       this.avatarIm[index].texture = Hold_Avatar[index];
       same_type_card = 0;
       identical_cnt = 0;
@@ -1218,8 +1218,8 @@ public class Main_main : MonoBehaviour {
       this.pointviewone[index].gameObject.SetActive(true);
       this.PodskazkaView[index].gameObject.SetActive(false);
       this.EnterTestLabel[index].text = null;
-      // png_was_set marks the slot as rated. SupaAttach refuses to select a slot that has not been
-      // rated.
+      // png_was_set marks the slot as rated. ToggleAttach refuses to select a slot that has not
+      // been rated.
       this.png_was_set[index] = true;
 
    }
@@ -1227,7 +1227,7 @@ public class Main_main : MonoBehaviour {
    /// Toggles the frame around slot attach_index. At most two slots can be selected at once.
    /// Deselecting is always allowed for a selected, rated slot.
    /// </summary>
-   public void SupaAttach(){
+   public void ToggleAttach(){
       if(!card_attach[attach_index] && png_was_set[attach_index]){
          // A third selection is silently ignored until one of the two is deselected.
          if(number_of_card_attach<2){
@@ -1253,18 +1253,18 @@ public class Main_main : MonoBehaviour {
    /// Each button has a parameterless handler, so the slot number is stored in a field before the
    /// shared toggle runs.
    /// </summary>
-   public void Attach_Card(){ this.attach_index = 0;SupaAttach(); }
-   public void Attach_Card2(){this.attach_index = 1;SupaAttach(); }
-   public void Attach_Card3(){this.attach_index = 2;SupaAttach(); }
-   public void Attach_Card4(){this.attach_index = 3;SupaAttach(); }
-   public void Attach_Card5(){this.attach_index = 4;SupaAttach(); }
-   public void Attach_Card6(){this.attach_index = 5;SupaAttach(); }
-   public void Attach_Card7(){this.attach_index = 6;SupaAttach(); }
-   public void Attach_Card8(){this.attach_index = 7;SupaAttach(); }
-   public void Attach_Card9(){this.attach_index = 8;SupaAttach(); }   
-   public void Attach_Card10(){this.attach_index = 9;SupaAttach(); }
-   public void Attach_Card11(){this.attach_index = 10;SupaAttach(); }
-   public void Attach_Card12(){this.attach_index = 11;SupaAttach(); }
+   public void Attach_Card(){ this.attach_index = 0;ToggleAttach(); }
+   public void Attach_Card2(){this.attach_index = 1;ToggleAttach(); }
+   public void Attach_Card3(){this.attach_index = 2;ToggleAttach(); }
+   public void Attach_Card4(){this.attach_index = 3;ToggleAttach(); }
+   public void Attach_Card5(){this.attach_index = 4;ToggleAttach(); }
+   public void Attach_Card6(){this.attach_index = 5;ToggleAttach(); }
+   public void Attach_Card7(){this.attach_index = 6;ToggleAttach(); }
+   public void Attach_Card8(){this.attach_index = 7;ToggleAttach(); }
+   public void Attach_Card9(){this.attach_index = 8;ToggleAttach(); }   
+   public void Attach_Card10(){this.attach_index = 9;ToggleAttach(); }
+   public void Attach_Card11(){this.attach_index = 10;ToggleAttach(); }
+   public void Attach_Card12(){this.attach_index = 11;ToggleAttach(); }
 
    /// <summary>
    /// Commits one round. It needs exactly two selected slots. Their ratings and prices are added to
@@ -1274,7 +1274,7 @@ public class Main_main : MonoBehaviour {
       if(number_of_card_attach == 2){
          for(int i = 0;i<12;i++){
             if(card_attach[i]){
-               // The score added is the adjusted rating from SetJpeg, not the card's base power.
+               // The score added is the adjusted rating from RateCard, not the card's base power.
                this.total_point+=valuepoint[i];
                this.total_money+=prisepoint[i];
                // The total is rounded to cents after each addition, so repeated sums like 0.05 +
